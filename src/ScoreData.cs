@@ -1,0 +1,4 @@
+public class ScoreData
+{
+    public int score;
+}
